@@ -1,0 +1,33 @@
+using System;
+using UnityEngine;
+using Random = UnityEngine.Random;
+
+[Serializable]
+public partial class musicscript : MonoBehaviour
+{
+    public static musicscript GetInstance() { return instance; }
+
+    public virtual void Awake()
+    {
+
+        // A later copy destroys itself, so only the first instance persists.
+        if (instance != null && instance != this)
+        {
+            Destroy(this.gameObject);
+            // Return stops the discarded copy from running the lookups and renaming below.
+            return;
+        }
+        else
+        {
+            instance = this;
+        }
+        GameObject InstanceofGame = GameObject.Find("GameMusic");
+        GameObject InstanceofMusic = GameObject.Find("OldGameMusic");
+        if (InstanceofGame)
+            Destroy(InstanceofMusic);
+        // The rename happens after the lookups, so later Find calls for OldGameMusic locate this
+        // object.
+        name = "OldGameMusic";
+        DontDestroyOnLoad(this.gameObject);
+    }
+}
