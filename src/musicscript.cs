@@ -5,6 +5,7 @@ using Random = UnityEngine.Random;
 [Serializable]
 public partial class musicscript : MonoBehaviour
 {
+    private static musicscript instance;
     public static musicscript GetInstance() { return instance; }
 
     public virtual void Awake()
