@@ -8,9 +8,9 @@ public class PersistentMusic : MonoBehaviour
     public virtual void Awake()
     {
         // Any object named GameMusic is removed, so this object's music plays alone.
-        GameObject InstanceofGame = GameObject.Find("GameMusic");
-        if (InstanceofGame)
-            Destroy(InstanceofGame);
+        GameObject gameMusic = GameObject.Find("GameMusic");
+        if (gameMusic)
+            Destroy(gameMusic);
         DontDestroyOnLoad(this.gameObject);
     }
 

@@ -22,10 +22,10 @@ public partial class musicscript : MonoBehaviour
         {
             instance = this;
         }
-        GameObject InstanceofGame = GameObject.Find("GameMusic");
-        GameObject InstanceofMusic = GameObject.Find("OldGameMusic");
-        if (InstanceofGame)
-            Destroy(InstanceofMusic);
+        GameObject gameMusic = GameObject.Find("GameMusic");
+        GameObject oldGameMusic = GameObject.Find("OldGameMusic");
+        if (gameMusic)
+            Destroy(oldGameMusic);
         // The rename happens after the lookups, so later Find calls for OldGameMusic locate this
         // object.
         name = "OldGameMusic";
