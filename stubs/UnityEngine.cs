@@ -23,8 +23,6 @@ namespace UnityEngine
 
     public class MonoBehaviour : GameObject { }
 
-    public class Random { }
-
     public static class SceneManager
     {
         public static void LoadScene(string name) { Object.scene.RemoveAll(o => !o.kept); }
