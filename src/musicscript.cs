@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class musicscript : MonoBehaviour
+public class musicscript : MonoBehaviour
 {
     private static musicscript instance;
     public static musicscript GetInstance() { return instance; }
